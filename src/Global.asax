@@ -1,0 +1,1 @@
+<%@ Application Inherits="ComboBoxTest.MvcApplication" Language="C#" %>
